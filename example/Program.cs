@@ -44,7 +44,8 @@ class Program {
 			// One-shots are short: each shows in the frame that played it.
 			source.oneShots.Clear();
 		}
-		Console.WriteLine("effects: " + (scene.effects.Length == 0 ? "none" : string.Join(", ", scene.effects.Select(effect => effect.name + " at " + effect.transform.position))));
+		GameObject[] effects = scene.effects;
+		Console.WriteLine("effects: " + (effects.Length == 0 ? "none" : string.Join(", ", effects.Select(effect => effect.name + " at " + effect.transform.position))));
 		Console.WriteLine("banner: " + (ConsoliAds.Instance.showingBanners.Count == 0 ? "none" : string.Join(", ", ConsoliAds.Instance.showingBanners)));
 		Console.WriteLine("scene: " + Application.loadedLevelName);
 		Console.WriteLine();
