@@ -3,7 +3,8 @@ using System.Linq;
 using UnityEngine;
 
 /// <summary>
-/// Opens the Main screen, then runs one frame for each typed command and prints what the screen shows.
+/// Opens the Main screen, then runs one frame for each typed command and prints what the screen shows,
+/// until the screen loads another scene.
 /// </summary>
 class Program {
 
@@ -14,7 +15,8 @@ class Program {
 		scene.Call("Start");
 		Show(scene);
 		string line;
-		while ((line = Console.ReadLine()) != null) {
+		// A scene load takes the screen away with its buttons, so no later tap reaches it.
+		while (Application.loadedLevelName == "Main" && (line = Console.ReadLine()) != null) {
 			line = line.Trim();
 			if (line == "Escape") {
 				Input.heldKeys.Add(KeyCode.Escape);

@@ -94,6 +94,18 @@ public class ButtonsScriptTests {
 		scene.Call("Update");
 		Input.heldKeys.Clear();
 		Assert.Equal("Home", Application.loadedLevelName);
+
+		// Once Home is loaded, the start hands no more taps to the screen.
+		TextReader keyboard = Console.In;
+		TextWriter console = Console.Out;
+		StringWriter written = new StringWriter();
+		Console.SetIn(new StringReader("Escape\nObj_Big_1\n"));
+		Console.SetOut(written);
+		typeof(MainScene).Assembly.EntryPoint.Invoke(null, null);
+		Console.SetIn(keyboard);
+		Console.SetOut(console);
+		Assert.Contains("scene: Home", written.ToString());
+		Assert.DoesNotContain("views: Obj_Big_001", written.ToString());
 	}
 
 	[Fact]
